@@ -15,7 +15,6 @@ namespace AspNetCore {
     using Identity.API.Setup;
     using Identity.API.Setup.Settings;
     using Identity.API;
-    using Identity.API.Application.TagHelpers;
     using Identity.API.Application.Abstractions;
     using Identity.API.Application.Models.EmailModels;
     #line 4 "/Views/EmailTemplates/EmailFooters/DefaultFooter.cshtml"

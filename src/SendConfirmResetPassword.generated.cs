@@ -11,9 +11,7 @@ namespace AspNetCore
     using Identity.API;
     using Identity.API.Application.Models;
     using Identity.API.Application.Models.EmailModels;
-    using Identity.API.Application.Models.ViewModels;
 #line 1 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\_ViewImports.cshtml"
-using Identity.API.Application.TagHelpers;
 
 #line default
 #line hidden
@@ -31,7 +29,6 @@ using Identity.API.Application.Helpers;
 #line default
 #line hidden
 #line 4 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\_ViewImports.cshtml"
-using Pathway.Internal;
 
 #line default
 #line hidden

@@ -15,7 +15,6 @@ using Identity.API;
 #line default
 #line hidden
 #line 2 "J:\Apps\ISO_JalnoTix_CsharpModules\Views\_ViewImports.cshtml"
-using Identity.API.Models;
 
 #line default
 #line hidden
@@ -570,6 +569,10 @@ WriteAttributeValue("", 9068, ViewData["inmateLogin"], 9068, 15, false);
             );
 #pragma warning restore 1998
         }
+        [Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IUrlHelper Url { get; private set; }
+        [Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IHtmlHelper<LoginViewModel> Html { get; private set; }
     }
 }
 #pragma warning restore 1591

@@ -43,7 +43,7 @@ namespace AspNetCore {
             EndContext();
 #line 4 "/Views/EmailTemplates/EmailFooters/DefaultFooter.cshtml"
   
-    JObject resource = Model.Resource;
+    JObject resource = Model.Resource ?? StringResourceService.GetResource();
 
     // With no layout, only these rows reach the parent table.
     Layout = null;

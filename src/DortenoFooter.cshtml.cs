@@ -38,7 +38,7 @@ namespace AspNetCore {
             EndContext();
 #line 4 "/Views/EmailTemplates/EmailFooters/DortenoFooter.cshtml"
   
-    JObject resource = Model.Resource;
+    JObject resource = Model.Resource ?? StringResourceService.GetResource();
 
     // With no layout, only this cell is written into the parent row.
     Layout = null;

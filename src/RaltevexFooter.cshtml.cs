@@ -38,7 +38,7 @@ namespace AspNetCore {
             EndContext();
 #line 4 "/Views/EmailTemplates/EmailFooters/RaltevexFooter.cshtml"
   
-    JObject resource = Model.Resource;
+    JObject resource = Model.Resource ?? StringResourceService.GetResource();
 
     // With no layout, the output is this one cell and nothing around it.
     Layout = null;

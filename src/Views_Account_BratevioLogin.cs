@@ -100,9 +100,10 @@ using IdentityServer4.Quickstart.UI;
 #line hidden
                 WriteLiteral("        <script>\r\n            window.location =\"");
 #line 13 "/Views/Account/BratevioLogin.cshtml"
-                         // Write HTML-encodes the generated URL. The challenge carries the same
-                         // ReturnUrl, so the user comes back to where the sign-in started.
-                         Write(Url.Action("Challenge", "External", new { provider = Model.ExternalLoginScheme, returnUrl = Model.ReturnUrl }));
+                         // Written raw: in a script an HTML-encoded '&' would stay "&amp;" and lose
+                         // the ReturnUrl. The challenge carries the same ReturnUrl, so the user comes
+                         // back to where the sign-in started.
+                         WriteLiteral(Url.Action("Challenge", "External", new { provider = Model.ExternalLoginScheme, returnUrl = Model.ReturnUrl }));
 
 #line default
 #line hidden

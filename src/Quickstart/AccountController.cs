@@ -52,7 +52,7 @@ namespace IdentityServer4.Quickstart.UI
             var name = username ?? id;
             if (!_users.ValidateCredentials(name, password))
             {
-                return await LoginPageAsync(returnUrl, name, _stringResourceService.GetResource().GetLocalizedString("Invalid username or password"));
+                return await LoginPageAsync(returnUrl, name, "Invalid username or password");
             }
 
             var user = _users.FindByUsername(name);
@@ -60,7 +60,8 @@ namespace IdentityServer4.Quickstart.UI
             return Redirect(_interaction.IsValidReturnUrl(returnUrl) || Url.IsLocalUrl(returnUrl) ? returnUrl : "~/");
         }
 
-        private async Task<IActionResult> LoginPageAsync(string returnUrl, string username, string errorMessage)
+        /// <param name="errorKey">The resource key of the error to show, or null.</param>
+        private async Task<IActionResult> LoginPageAsync(string returnUrl, string username, string errorKey)
         {
             var providers = (await _schemeProvider.GetAllSchemesAsync())
                 .Where(scheme => scheme.DisplayName != null)
@@ -84,7 +85,7 @@ namespace IdentityServer4.Quickstart.UI
             {
                 ReturnUrl = returnUrl,
                 Username = username ?? context?.LoginHint,
-                ErrorMessage = errorMessage,
+                ErrorMessage = errorKey == null ? null : resource.GetLocalizedString(errorKey),
                 IsNeedJavaScriptEnabled = _appSettings.IsNeedJavaScriptEnabled,
                 VisibleExternalProviders = providers,
                 IsExternalLoginOnly = client?.EnableLocalLogin == false && providers.Count == 1,

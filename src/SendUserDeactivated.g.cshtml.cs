@@ -2,10 +2,9 @@
  * Builds the HTML body of the account-deactivated e-mail from a BaseEmailModel. ExecuteAsync reads
  * two flags from the injected AppSettings. It takes the string resource from the model, or else
  * from the injected IStringResourceService, and localizes the configured institution name. If
- * either flag is true it writes a 900px table that greets the user by first and last name;
- * otherwise it writes a 704px table that thanks them for registering with the institution. Both
- * tables carry the same deactivation sentence and end with the footer partial that FooterHelper
- * picks from AppSettings.
+ * either flag is true it writes a 900px table, otherwise a 704px table. Both tables greet the user
+ * by first and last name, carry the same deactivation sentence and end with the footer partial
+ * that FooterHelper picks from AppSettings.
  */
 #pragma warning disable 1591
 
@@ -50,7 +49,7 @@ var resource = Model.Resource ?? StringResourceService.GetResource();
 #line hidden
 #line 6 "/Views/EmailTemplates/SendUserDeactivated.cshtml"
 // The configured Name is passed as the lookup key. The result is computed for every mail but
-// appears only in the 704px greeting.
+// the mail does not show it.
 var institute = resource.GetLocalizedString(systemsettings.Value.Name);
 // A null Layout makes the table the entire output, with no layout page around it.
 Layout = null;
@@ -61,8 +60,8 @@ Layout = null;
             WriteLiteral("\n");
             EndContext();
 #line 9 "/Views/EmailTemplates/SendUserDeactivated.cshtml"
- // For example, Dorteno false and Raltevex true give the 900px name greeting, and both false give
- // the 704px institution greeting.
+ // For example, Dorteno false and Raltevex true give the 900px table, and both false give
+ // the 704px table.
  if(dorteno || raltevex)
 {
 
@@ -123,9 +122,7 @@ else
             EndContext();
             BeginContext(1664, 93, false);
 #line 28 "/Views/EmailTemplates/SendUserDeactivated.cshtml"
-                                                   // {0} receives the localized institution name
-                                                   // computed before the branch.
-                                                   Write(string.Format(resource.GetLocalizedString("Thank you for registering with {0}"), institute));
+                                                   Write(string.Format(resource.GetLocalizedString("Dear {0} {1},"), Model.FirstName, Model.LastName));
 
 #line default
 #line hidden

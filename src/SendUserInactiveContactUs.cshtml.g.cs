@@ -118,7 +118,7 @@ else
             EndContext();
             BeginContext(1664, 93, false);
 #line 37 "/Views/EmailTemplates/SendUserInactiveContactUs.cshtml"
-                                                   Write(string.Format(resource.GetLocalizedString("Thank you for registering with {0}"), institutionName));
+                                                   Write(string.Format(resource.GetLocalizedString("Dear {0} {1},"), Model.FirstName, Model.LastName));
 
 #line default
 #line hidden
@@ -128,7 +128,7 @@ else
             EndContext();
             BeginContext(1878, 173, false);
 #line 40 "/Views/EmailTemplates/SendUserInactiveContactUs.cshtml"
-                    Write(string.Format(resource.GetLocalizedString("Your account is currently inactive. You cannot access your account, please contact Institution Name Variable to be reactivated.")));
+                    Write(string.Format(resource.GetLocalizedString("Your account is currently inactive. You cannot access your account, please contact {0} to be reactivated."), institutionName));
 
 #line default
 #line hidden

@@ -1,10 +1,9 @@
 /*
  * Renders the e-mail for an inactive account, with the same two-layout structure as the
- * deactivated mail. Two AppSettings flags choose between a 900px table greeting the user by name
- * and a 704px table thanking them for registering with the localized institution name. The wide
- * table repeats the generic deactivation sentence. The narrow table instead says the account is
- * inactive and asks the user to contact the institution for reactivation. Both tables close with
- * the footer partial that FooterHelper selects from AppSettings.
+ * deactivated mail. Two AppSettings flags choose between a 900px and a 704px table, both greeting
+ * the user by name. The wide table repeats the generic deactivation sentence. The narrow table
+ * instead says the account is inactive and asks the user to contact the localized institution for
+ * reactivation. Both tables close with the footer partial that FooterHelper selects from AppSettings.
  */
 #pragma warning disable 1591
 
@@ -47,8 +46,8 @@ var resource = Model.Resource ?? StringResourceService.GetResource();
 #line default
 #line hidden
 #line 6 "/Views/EmailTemplates/SendUserInactiveContactUs.cshtml"
-// The localized institution name appears only in the narrow greeting, although it is computed on
-// both paths.
+// The localized institution name appears only in the narrow table's sentence, although it is
+// computed on both paths.
 var institute = resource.GetLocalizedString(systemsettings.Value.Name);
 // Clearing Layout keeps the e-mail to this table alone.
 Layout = null;
@@ -120,9 +119,7 @@ else
             EndContext();
             BeginContext(1664, 93, false);
 #line 28 "/Views/EmailTemplates/SendUserInactiveContactUs.cshtml"
-                                                   // {0} is filled with the institution name localized
-                                                   // before the branch.
-                                                   Write(string.Format(resource.GetLocalizedString("Thank you for registering with {0}"), institute));
+                                                   Write(string.Format(resource.GetLocalizedString("Dear {0} {1},"), Model.FirstName, Model.LastName));
 
 #line default
 #line hidden
@@ -132,10 +129,8 @@ else
             EndContext();
             BeginContext(1878, 173, false);
 #line 31 "/Views/EmailTemplates/SendUserInactiveContactUs.cshtml"
-                  // This sentence is passed through string.Format with no arguments, so the
-                  // institution name computed above is not inserted into it. A placeholder in the
-                  // translation would throw FormatException.
-                  Write(string.Format(resource.GetLocalizedString("Your account is currently inactive. You cannot access your account, please contact Institution Name Variable to be reactivated.")));
+                  // {0} is filled with the institution name localized before the branch.
+                  Write(string.Format(resource.GetLocalizedString("Your account is currently inactive. You cannot access your account, please contact {0} to be reactivated."), institute));
 
 #line default
 #line hidden
@@ -169,7 +164,7 @@ else
         [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
         public global::Microsoft.Extensions.Options.IOptions<global::Identity.API.Setup.Settings.AppSettings> appSettings { get; private set; }
         /// <summary>
-        /// systemsettings provides the institution Name localized for the narrow greeting.
+        /// systemsettings provides the institution Name localized for the narrow table.
         /// </summary>
         [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
         public global::Microsoft.Extensions.Options.IOptions<global::Identity.API.Setup.SystemSettings> systemsettings { get; private set; }

@@ -244,7 +244,7 @@ using Microsoft.AspNetCore.Mvc.TagHelpers;
     // is null. A null Model throws here.
     var _resource = Model.Resource ?? StringResourceService.GetResource();
     // The configured system name is used as the localization key. It is computed on every render
-    // but shown only in the unflagged branch.
+    // but the mail does not show it.
     string siteName = _resource.GetLocalizedString(systemsettings.Value.Name);
     Layout = null;
 
@@ -314,11 +314,7 @@ else
             EndContext();
             BeginContext(1664, 93, false);
 #line 50 "/Views/EmailTemplates/SendUserDeactivated.cshtml"
-                                                  // This branch greets no one by name. For example, if
-                                                  // the system name localizes to "Portal", this line
-                                                  // gives "Thank you for registering with Portal". The
-                                                  // translated format may use only {0}.
-                                                  Write(string.Format(_resource.GetLocalizedString("Thank you for registering with {0}"), siteName));
+                                                  Write(string.Format(_resource.GetLocalizedString("Dear {0} {1},"), Model.FirstName, Model.LastName));
 
 #line default
 #line hidden

@@ -82,9 +82,9 @@ namespace Identity.API.Tests
         [InlineData("SendRegistrationConfirmation", "Your Pathway account has been created and verified successfully.", "Hi Ada Lovelace,", true)]
         [InlineData("SendRegistrationRejected", "your registration was not approved.", "Dear Ada,", true)]
         [InlineData("SendRegistrationValidationUpdate", "There are updates for you to view in Pathway, please", "Dear Ada,", true)]
-        [InlineData("SendUserDeactivated", "Your account has been deactivated.", null, false)]
+        [InlineData("SendUserDeactivated", "Your account has been deactivated.", "Dear Ada Lovelace,", false)]
         [InlineData("SendUserDeactivatedDueToInactivity", "deactivated due to inactivity for 90 days.", "Hi,", false)]
-        [InlineData("SendUserInactiveContactUs", "Your account is currently inactive.", null, false)]
+        [InlineData("SendUserInactiveContactUs", "please contact Pathway to be reactivated.", "Dear Ada Lovelace,", false)]
         public async Task Template_IsSentWithItsSentenceNamesAndLink(string template, string sentence, string greeting, bool hasLink)
         {
             var html = await SendAsync(template, Model());

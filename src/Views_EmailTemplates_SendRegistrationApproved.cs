@@ -2,7 +2,7 @@
 
 namespace AspNetCore
 {
-    using Identity.API.Application;
+    using Helpers = Identity.API.Application.Helpers;
     using Identity.API.Application.Extensions;
     using Microsoft.AspNetCore.Mvc.Rendering;
 

@@ -87,7 +87,7 @@ using Microsoft.AspNetCore.Mvc.TagHelpers;
             WriteLiteral("\n<table style=\"background: #ffffff; width: 704px; height: 138px;\" border=\"0\" cellspacing=\"0\" cellpadding=\"5\">\n    <tbody>\n        <tr>\n            <td style=\"width: 700px;\" valign=\"top\">");
 #nullable restore
 #line 9 "/Views/EmailTemplates/SendProbationerCreatePassword.cshtml"
-                                              Write(string.Format(resource.GetLocalizedString("Dear - {0}"), resource.GetLocalizedString(Model.FirstName)));
+                                              Write(string.Format(resource.GetLocalizedString("Dear - {0}"), Model.FirstName));
 
 #line default
 #line hidden

@@ -523,7 +523,7 @@ WriteAttributeValue("", 9068, ViewData["inmateLogin"], 9068, 15, false);
 
 #line default
 #line hidden
-                WriteLiteral("                    </div>\r\n                </div> <!-- /login view -->\r\n            </div> <!-- /col-md-8 col-xs-offset-1 -->\r\n        </div> <!-- /row -->\r\n    </div> <!-- /login-content -->\r\n\r\n(\r\n");
+                WriteLiteral("                    </div>\r\n                </div> <!-- /login view -->\r\n            </div> <!-- /col-md-8 col-xs-offset-1 -->\r\n        </div> <!-- /row -->\r\n    </div> <!-- /login-content -->\r\n\r\n");
 #line 210 "/Views/Account/BratevioLogin.cshtml"
      // Any() runs directly on VisibleExternalProviders, so the model must supply a collection,
      // which may be empty. An empty one hides the whole external login card.

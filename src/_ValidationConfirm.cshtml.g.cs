@@ -58,7 +58,7 @@ using Microsoft.AspNetCore.Identity
             BeginContext(583, 79, false);
 #nullable restore
 #line 16 "/Users/devuser/Documents/projects/integrationV1/inmatecall.phoneauthentication/phonenumberauthentication/Application.API.Iidentity/Views/Shared/_ValidationConfirm.cshtml"
-                                                       Write(Html.Raw(stringResource.GetLocalizedString("You must complete all required fields")));
+                                                       Write(Html.Raw(System.Text.Encodings.Web.JavaScriptEncoder.Default.Encode(stringResource.GetLocalizedString("You must complete all required fields"))));
 
 #line default
 #line hidden

@@ -1,10 +1,9 @@
 /*
  * Builds the HTML body of the account-deactivated e-mail from a BaseEmailModel. ExecuteAsync reads
  * two flags from the injected AppSettings. It takes the string resource from the model, or else
- * from the injected IStringResourceService, and localizes the configured institution name. If
- * either flag is true it writes a 900px table, otherwise a 704px table. Both tables greet the user
- * by first and last name, carry the same deactivation sentence and end with the footer partial
- * that FooterHelper picks from AppSettings.
+ * from the injected IStringResourceService. If either flag is true it writes a 900px table,
+ * otherwise a 704px table. Both tables greet the user by first and last name, carry the same
+ * deactivation sentence and end with the footer partial that FooterHelper picks from AppSettings.
  */
 #pragma warning disable 1591
 
@@ -48,9 +47,6 @@ var resource = Model.Resource ?? StringResourceService.GetResource();
 #line default
 #line hidden
 #line 6 "/Views/EmailTemplates/SendUserDeactivated.cshtml"
-// The configured Name is passed as the lookup key. The result is computed for every mail but
-// the mail does not show it.
-var institute = resource.GetLocalizedString(systemsettings.Value.Name);
 // A null Layout makes the table the entire output, with no layout page around it.
 Layout = null;
 

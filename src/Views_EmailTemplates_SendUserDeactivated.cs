@@ -243,9 +243,6 @@ using Microsoft.AspNetCore.Mvc.TagHelpers;
     // The resource set on the model wins, and the service default applies only when Model.Resource
     // is null. A null Model throws here.
     var _resource = Model.Resource ?? StringResourceService.GetResource();
-    // The configured system name is used as the localization key. It is computed on every render
-    // but the mail does not show it.
-    string siteName = _resource.GetLocalizedString(systemsettings.Value.Name);
     Layout = null;
 
 #line default
@@ -354,7 +351,7 @@ else
         #pragma warning restore 1998
         /// <summary>
         /// RazorInject properties are set from dependency injection before ExecuteAsync. This page
-        /// reads appSettings, systemsettings and StringResourceService.
+        /// reads appSettings and StringResourceService.
         /// </summary>
         [Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
         public IOptions<AppSettings> appSettings { get; private set; }

@@ -47,7 +47,7 @@ using Identity.API.Application.Helpers;
     var isDorteno = this.appSettings.Value.Dorteno;
     var isRaltevex = this.appSettings.Value.Raltevex;
 
-    var r = Model.Resource ?? StringResourceService.GetResource();
+    var resource = Model.Resource ?? StringResourceService.GetResource();
 
     Layout = null;
 
@@ -69,7 +69,7 @@ using Identity.API.Application.Helpers;
             EndContext();
             BeginContext(789, 126, false);
 #line 19 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\EmailTemplates\SendConfirmEmail.cshtml"
-                                              Write(string.Format(r.GetLocalizedString(isRaltevex ? "Hello {0} {1}," : "Dear {0} {1},"),
+                                              Write(string.Format(resource.GetLocalizedString(isRaltevex ? "Hello {0} {1}," : "Dear {0} {1},"),
                             Model.FirstName, Model.LastName));
 
 #line default
@@ -80,7 +80,7 @@ using Identity.API.Application.Helpers;
             EndContext();
             BeginContext(1041, 90, false);
 #line 23 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\EmailTemplates\SendConfirmEmail.cshtml"
-                   Write(string.Format(r.GetLocalizedString("Your email has been registered with Pathway.")));
+                   Write(string.Format(resource.GetLocalizedString("Your email has been registered with Pathway.")));
 
 #line default
 #line hidden
@@ -99,7 +99,7 @@ using Identity.API.Application.Helpers;
             EndContext();
             BeginContext(1224, 93, false);
 #line 26 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\EmailTemplates\SendConfirmEmail.cshtml"
-                       Write(r.GetLocalizedString("To complete your registration and verify your identity, please"));
+                       Write(resource.GetLocalizedString("To complete your registration and verify your identity, please"));
 
 #line default
 #line hidden
@@ -119,7 +119,7 @@ WriteAttributeValue("", 1327, Model.VerifyLink, 1327, 17, false);
             EndContext();
             BeginContext(1347, 62, false);
 #line 26 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\EmailTemplates\SendConfirmEmail.cshtml"
-                                                                                                                         Write(r.GetLocalizedString("click the link below to proceed"));
+                                                                                                                         Write(resource.GetLocalizedString("click the link below to proceed"));
 
 #line default
 #line hidden
@@ -139,7 +139,7 @@ WriteAttributeValue("", 1327, Model.VerifyLink, 1327, 17, false);
             EndContext();
             BeginContext(1519, 94, false);
 #line 29 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\EmailTemplates\SendConfirmEmail.cshtml"
-                       Write(r.GetLocalizedString("To complete your registration and verify your identity, please:"));
+                       Write(resource.GetLocalizedString("To complete your registration and verify your identity, please:"));
 
 #line default
 #line hidden
@@ -159,7 +159,7 @@ WriteAttributeValue("", 1656, Model.VerifyLink, 1656, 17, false);
             EndContext();
             BeginContext(1677, 56, false);
 #line 30 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\EmailTemplates\SendConfirmEmail.cshtml"
-                                                                                            Write(r.GetLocalizedString("Confirm your account here"));
+                                                                                            Write(resource.GetLocalizedString("Confirm your account here"));
 
 #line default
 #line hidden
@@ -197,7 +197,7 @@ WriteAttributeValue("", 1656, Model.VerifyLink, 1656, 17, false);
             EndContext();
             BeginContext(2226, 116, false);
 #line 44 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\EmailTemplates\SendConfirmEmail.cshtml"
-                                         Write(string.Format(r.GetLocalizedString("Welcome to {0}"), r.GetLocalizedString(this.systemsettings.Value.Name)));
+                                         Write(string.Format(resource.GetLocalizedString("Welcome to {0}"), resource.GetLocalizedString(this.systemsettings.Value.Name)));
 
 #line default
 #line hidden
@@ -207,7 +207,7 @@ WriteAttributeValue("", 1656, Model.VerifyLink, 1656, 17, false);
             EndContext();
             BeginContext(2467, 161, false);
 #line 48 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\EmailTemplates\SendConfirmEmail.cshtml"
-                   Write(string.Format(r.GetLocalizedString("This email address has already been used to register to {0}"), r.GetLocalizedString(this.systemsettings.Value.Name)));
+                   Write(string.Format(resource.GetLocalizedString("This email address has already been used to register to {0}"), resource.GetLocalizedString(this.systemsettings.Value.Name)));
 
 #line default
 #line hidden
@@ -217,7 +217,7 @@ WriteAttributeValue("", 1656, Model.VerifyLink, 1656, 17, false);
             EndContext();
             BeginContext(2658, 132, false);
 #line 49 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\EmailTemplates\SendConfirmEmail.cshtml"
-                   Write(r.GetLocalizedString("To continue with your registration and validate your identity please click the link below to proceed."));
+                   Write(resource.GetLocalizedString("To continue with your registration and validate your identity please click the link below to proceed."));
 
 #line default
 #line hidden
@@ -237,7 +237,7 @@ WriteAttributeValue("", 2828, Model.VerifyLink, 2828, 17, false);
             EndContext();
             BeginContext(2848, 43, false);
 #line 50 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\EmailTemplates\SendConfirmEmail.cshtml"
-                                                                       Write(r.GetLocalizedString("Confirm Link"));
+                                                                       Write(resource.GetLocalizedString("Confirm Link"));
 
 #line default
 #line hidden

@@ -45,7 +45,7 @@ using Identity.API.Application.Helpers;
 #line 2 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\EmailTemplates\SendConfirmResetPassword.cshtml"
 
 
-    var r = Model.Resource ?? StringResourceService.GetResource();
+    var resource = Model.Resource ?? StringResourceService.GetResource();
 
     Layout = null;
 
@@ -56,7 +56,7 @@ using Identity.API.Application.Helpers;
             EndContext();
             BeginContext(637, 35, false);
 #line 12 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\EmailTemplates\SendConfirmResetPassword.cshtml"
-                                            Write(r.GetLocalizedString("Dear"));
+                                            Write(resource.GetLocalizedString("Dear"));
 
 #line default
 #line hidden
@@ -76,7 +76,7 @@ using Identity.API.Application.Helpers;
             EndContext();
             BeginContext(799, 75, false);
 #line 15 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\EmailTemplates\SendConfirmResetPassword.cshtml"
-               Write(r.GetLocalizedString("Your password has been changed successfully."));
+               Write(resource.GetLocalizedString("Your password has been changed successfully."));
 
 #line default
 #line hidden
@@ -86,7 +86,7 @@ using Identity.API.Application.Helpers;
             EndContext();
             BeginContext(900, 69, false);
 #line 16 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\EmailTemplates\SendConfirmResetPassword.cshtml"
-               Write(r.GetLocalizedString("To log in please click the link below."));
+               Write(resource.GetLocalizedString("To log in please click the link below."));
 
 #line default
 #line hidden
@@ -106,7 +106,7 @@ WriteAttributeValue("", 1003, Model.VerifyLink, 1003, 17, false);
             EndContext();
             BeginContext(1023, 37, false);
 #line 17 "c:\development\lorrevex\release47_2019_05_10\lorrevex_maingit_deps_credit_qa_release42\lorrevex\release\release47\Bravavan_org\Identity_Service\Identity.API\Identity.API\Views\EmailTemplates\SendConfirmResetPassword.cshtml"
-                                                                  Write(r.GetLocalizedString("Log in"));
+                                                                  Write(resource.GetLocalizedString("Log in"));
 
 #line default
 #line hidden

@@ -27,7 +27,7 @@ namespace AspNetCore
             #line 3 "/app/Identity.API/Views/EmailTemplates/SendRegistrationApproved.cshtml"
   
     bool isDorteno = appSettings.Value.Dorteno ? true : false;
-    bool isGRS = appSettings.Value.Raltevex ? true : false;
+    bool isRaltevex = appSettings.Value.Raltevex ? true : false;
     var resource = Model.Resource ?? StringResourceService.GetResource();
     Layout = null;
 
@@ -38,7 +38,7 @@ namespace AspNetCore
             EndContext();
             
             #line 11 "/app/Identity.API/Views/EmailTemplates/SendRegistrationApproved.cshtml"
- if (isDorteno || isGRS)
+ if (isDorteno || isRaltevex)
 {
 
 #line default
@@ -47,7 +47,7 @@ namespace AspNetCore
             WriteLiteral("    <table style=\"background: #ffffff; width: 900px; height: 138px;\" border=\"0\" cellspacing=\"0\" cellpadding=\"5\">\n        <tbody>\n            <tr>\n                <td style=\"width: 700px;\" valign=\"top\"> ");
             EndContext();
             BeginContext(769, 126, false);
-            Write(string.Format(resource.GetLocalizedString(isGRS ? "Hello {0} {1}," : "Dear {0} {1},"), Model.FirstName, Model.LastName));
+            Write(string.Format(resource.GetLocalizedString(isRaltevex ? "Hello {0} {1}," : "Dear {0} {1},"), Model.FirstName, Model.LastName));
             EndContext();
             BeginContext(895, 121, true);
             WriteLiteral(" </td>\n            </tr>\n            <tr>\n                <td style=\"width: 700px;\" valign=\"top\">\n                    <p>");

@@ -27,7 +27,7 @@ namespace AspNetCore
             #line 3 "/app/Identity.API/Views/EmailTemplates/SendRegistrationComplete.cshtml"
   
     bool isDorteno = appSettings.Value.Dorteno ? true : false;
-    bool isGRS = appSettings.Value.Raltevex ? true : false;
+    bool isRaltevex = appSettings.Value.Raltevex ? true : false;
     var resource = Model.Resource ?? StringResourceService.GetResource();
     var projectName = resource.GetLocalizedString(systemsettings.Value.Name);
     Layout = null;
@@ -39,7 +39,7 @@ namespace AspNetCore
             EndContext();
             
             #line 12 "/app/Identity.API/Views/EmailTemplates/SendRegistrationComplete.cshtml"
- if (isDorteno || isGRS)
+ if (isDorteno || isRaltevex)
 {
 
 #line default
@@ -48,7 +48,7 @@ namespace AspNetCore
             WriteLiteral("    <table style=\"background: #ffffff; width: 900px; height: 138px;\" border=\"0\" cellspacing=\"0\" cellpadding=\"5\">\r\n        <tbody>\r\n            <tr>\r\n                <td style=\"width: 700px;\" valign=\"top\"> ");
             EndContext();
             BeginContext(868, 126, false);
-            Write(string.Format(resource.GetLocalizedString(isGRS ? "Hello {0} {1}," : "Dear {0} {1},"), Model.FirstName, Model.LastName));
+            Write(string.Format(resource.GetLocalizedString(isRaltevex ? "Hello {0} {1}," : "Dear {0} {1},"), Model.FirstName, Model.LastName));
             EndContext();
             BeginContext(994, 125, true);
             WriteLiteral(" </td>\r\n            </tr>\r\n            <tr>\r\n                <td style=\"width: 700px;\" valign=\"top\">\r\n                    <p>");

@@ -56,7 +56,7 @@ namespace AspNetCore
             EndContext();
 #line 8 "/Views/EmailTemplates/SendUserInactiveContactUs.cshtml"
   
-    bool isSingleTemplaceModel = appSettings.Value.Dorteno || appSettings.Value.Raltevex;
+    bool isSingleTemplateModel = appSettings.Value.Dorteno || appSettings.Value.Raltevex;
     var resource = Model.Resource ?? StringResourceService.GetResource();
 var institutionName = resource.GetLocalizedString(systemsettings.Value.Name);
 
@@ -68,7 +68,7 @@ var institutionName = resource.GetLocalizedString(systemsettings.Value.Name);
             WriteLiteral("\n");
             EndContext();
 #line 16 "/Views/EmailTemplates/SendUserInactiveContactUs.cshtml"
- if (isSingleTemplaceModel)
+ if (isSingleTemplateModel)
 {
 
 #line default

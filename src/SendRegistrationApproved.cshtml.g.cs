@@ -26,8 +26,8 @@ namespace AspNetCore
             
             #line 3 "/app/Identity.API/Views/EmailTemplates/SendRegistrationApproved.cshtml"
   
-    bool isDorteno = appSettings.Value.Dorteno ? true : false;
-    bool isRaltevex = appSettings.Value.Raltevex ? true : false;
+    bool isDorteno = appSettings.Value.Dorteno;
+    bool isRaltevex = appSettings.Value.Raltevex;
     var resource = Model.Resource ?? StringResourceService.GetResource();
     Layout = null;
 
@@ -53,7 +53,7 @@ namespace AspNetCore
             WriteLiteral(" </td>\n            </tr>\n            <tr>\n                <td style=\"width: 700px;\" valign=\"top\">\n                    <p>");
             EndContext();
             BeginContext(1017, 131, false);
-            Write(string.Format(resource.GetLocalizedString("Thank you for registering with Pathway. Your identity has been successfully verified."), new object[] {}));
+            Write(string.Format(resource.GetLocalizedString("Thank you for registering with Pathway. Your identity has been successfully verified.")));
             EndContext();
             BeginContext(1148, 5, true);
             WriteLiteral("</p>\n");
@@ -155,7 +155,7 @@ else
             WriteLiteral(" </td>\n            </tr>\n            <tr>\n                <td style=\"width: 700px;\" valign=\"top\">\n                    <p>");
             EndContext();
             BeginContext(2340, 131, false);
-            Write(string.Format(resource.GetLocalizedString("Thank you for registering with Pathway. Your identity has been successfully verified."), new object[] {}));
+            Write(string.Format(resource.GetLocalizedString("Thank you for registering with Pathway. Your identity has been successfully verified.")));
             EndContext();
             BeginContext(2471, 28, true);
             WriteLiteral("</p>\n                    <p>");

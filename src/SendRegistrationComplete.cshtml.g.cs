@@ -26,8 +26,8 @@ namespace AspNetCore
             
             #line 3 "/app/Identity.API/Views/EmailTemplates/SendRegistrationComplete.cshtml"
   
-    bool isDorteno = appSettings.Value.Dorteno ? true : false;
-    bool isRaltevex = appSettings.Value.Raltevex ? true : false;
+    bool isDorteno = appSettings.Value.Dorteno;
+    bool isRaltevex = appSettings.Value.Raltevex;
     var resource = Model.Resource ?? StringResourceService.GetResource();
     var projectName = resource.GetLocalizedString(systemsettings.Value.Name);
     Layout = null;
@@ -54,7 +54,7 @@ namespace AspNetCore
             WriteLiteral(" </td>\r\n            </tr>\r\n            <tr>\r\n                <td style=\"width: 700px;\" valign=\"top\">\r\n                    <p>");
             EndContext();
             BeginContext(1120, 90, false);
-            Write(string.Format(resource.GetLocalizedString("Your email has been registered with Pathway."), new object[] {}));
+            Write(string.Format(resource.GetLocalizedString("Your email has been registered with Pathway.")));
             EndContext();
             BeginContext(1210, 29, true);
             WriteLiteral("</p>\r\n                    <p>");
